@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsAdjustmentReference
+    {
+        psRelative = 1,
+        psAbsolute = 2
+    }
+}

@@ -1,0 +1,11 @@
+namespace Photoshop
+{
+    public enum PsAntiAlias
+    {
+        psNoAntialias = 1,
+        psSharp = 2,
+        psCrisp = 3,
+        psStrong = 4,
+        psSmooth = 5
+    }
+}

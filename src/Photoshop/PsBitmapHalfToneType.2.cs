@@ -1,0 +1,12 @@
+namespace Photoshop
+{
+    public enum PsBitmapHalfToneType
+    {
+        psHalftoneRound = 1,
+        psHalftoneDiamond = 2,
+        psHalftoneEllipse = 3,
+        psHalftoneLine = 4,
+        psHalftoneSquare = 5,
+        psHalftoneCross = 6
+    }
+}

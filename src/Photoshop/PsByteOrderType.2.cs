@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsByteOrderType
+    {
+        psIBMByteOrder = 1,
+        psMacOSByteOrder = 2
+    }
+}

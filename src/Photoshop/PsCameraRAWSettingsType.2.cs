@@ -1,0 +1,9 @@
+namespace Photoshop
+{
+    public enum PsCameraRAWSettingsType
+    {
+        psCameraDefault,
+        psSelectedImage,
+        psCustomSettings
+    }
+}

@@ -1,0 +1,12 @@
+namespace Photoshop
+{
+    public enum PsCameraRAWSize
+    {
+        psMinimumCameraRAW,
+        psSmallCameraRAW,
+        psMediumCameraRAW,
+        psLargeCameraRAW,
+        psExtraLargeCameraRAW,
+        psMaximumCameraRAW
+    }
+}

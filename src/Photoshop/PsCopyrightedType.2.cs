@@ -1,0 +1,9 @@
+namespace Photoshop
+{
+    public enum PsCopyrightedType
+    {
+        psCopyrightedWork = 1,
+        psPublicDomain = 2,
+        psUnmarked = 3
+    }
+}

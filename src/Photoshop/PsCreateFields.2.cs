@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsCreateFields
+    {
+        psDuplication = 1,
+        psInterpolation = 2
+    }
+}

@@ -1,0 +1,21 @@
+/*
+ * Page box choices for cropping, from bounding box (0) to art box (5).
+ */
+namespace Photoshop {
+    
+    
+    public enum PsCropToType {
+        
+        psBoundingBox = 0,
+        
+        psMediaBox = 1,
+        
+        psCropBox = 2,
+        
+        psBleedBox = 3,
+        
+        psTrimBox = 4,
+        
+        psArtBox = 5,
+    }
+}

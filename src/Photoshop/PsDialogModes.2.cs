@@ -1,0 +1,9 @@
+namespace Photoshop
+{
+    public enum PsDialogModes
+    {
+        psDisplayAllDialogs = 1,
+        psDisplayErrorDialogs = 2,
+        psDisplayNoDialogs = 3
+    }
+}

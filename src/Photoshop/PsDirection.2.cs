@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsDirection
+    {
+        psHorizontal = 1,
+        psVertical = 2
+    }
+}

@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsDisplacementMapType
+    {
+        psStretchToFit = 1,
+        psTile = 2
+    }
+}

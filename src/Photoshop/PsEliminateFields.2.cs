@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsEliminateFields
+    {
+        psOddFields = 1,
+        psEvenFields = 2
+    }
+}

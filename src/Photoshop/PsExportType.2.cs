@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsExportType
+    {
+        psIllustratorPaths = 1,
+        psSaveForWeb = 2
+    }
+}

@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsExtensionType
+    {
+        psLowercase = 2,
+        psUppercase = 3
+    }
+}

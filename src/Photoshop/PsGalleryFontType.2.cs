@@ -1,0 +1,10 @@
+namespace Photoshop
+{
+    public enum PsGalleryFontType
+    {
+        psArial = 1,
+        psCourierNew = 2,
+        psHelvetica = 3,
+        psTimesNewRoman = 4
+    }
+}

@@ -1,0 +1,9 @@
+namespace Photoshop
+{
+    public enum PsGallerySecurityTextColorType
+    {
+        psBlackText = 1,
+        psWhiteText = 2,
+        psCustomText = 3
+    }
+}

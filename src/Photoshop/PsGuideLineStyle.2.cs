@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsGuideLineStyle
+    {
+        psGuideSolidLine = 1,
+        psGuideDashedLine = 2
+    }
+}

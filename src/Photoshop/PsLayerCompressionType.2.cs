@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsLayerCompressionType
+    {
+        psRLELayerCompression = 1,
+        psZIPLayerCompression = 2
+    }
+}

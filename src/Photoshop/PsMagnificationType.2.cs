@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsMagnificationType
+    {
+        psActualSize = 0,
+        psFitPage = 1
+    }
+}

@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsMeasurementRange
+    {
+        psAllMeasurements = 1,
+        psActiveMeasurements = 2
+    }
+}

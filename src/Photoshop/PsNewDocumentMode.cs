@@ -1,0 +1,19 @@
+/*
+ * New document modes. Values 1 to 5 match PsDocumentMode numbering.
+ */
+namespace Photoshop {
+    
+    
+    public enum PsNewDocumentMode {
+        
+        psNewGray = 1,
+        
+        psNewRGB = 2,
+        
+        psNewCMYK = 3,
+        
+        psNewLab = 4,
+        
+        psNewBitmap = 5,
+    }
+}

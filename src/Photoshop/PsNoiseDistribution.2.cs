@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsNoiseDistribution
+    {
+        psUniformNoise = 1,
+        psGaussianNoise = 2
+    }
+}

@@ -1,0 +1,9 @@
+namespace Photoshop
+{
+    public enum PsOffsetUndefinedAreas
+    {
+        psOffsetSetToLayerFill = 1,
+        psOffsetWrapAround = 2,
+        psOffsetRepeatEdgePixels = 3
+    }
+}

@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsOrientation
+    {
+        psLandscape = 1,
+        psPortrait = 2
+    }
+}

@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsOtherPaintingCursors
+    {
+        psStandardOther = 1,
+        psPreciseOther = 2
+    }
+}

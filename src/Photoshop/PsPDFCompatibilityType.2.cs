@@ -1,0 +1,11 @@
+namespace Photoshop
+{
+    public enum PsPDFCompatibilityType
+    {
+        psPDF13 = 1,
+        psPDF14 = 2,
+        psPDF15 = 3,
+        psPDF16 = 4,
+        psPDF17 = 5
+    }
+}

@@ -1,0 +1,17 @@
+/*
+ * Four PDF compatibility levels, numbered 1 to 4 in name order.
+ */
+namespace Photoshop {
+    
+    
+    public enum PsPDFCompatibilityType {
+        
+        psPDF13 = 1,
+        
+        psPDF14 = 2,
+        
+        psPDF15 = 3,
+        
+        psPDF16 = 4,
+    }
+}

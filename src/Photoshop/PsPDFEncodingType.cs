@@ -1,0 +1,40 @@
+/*
+ * PDF image encodings: none (0), ZIP (1), JPEG (2), four-bit ZIP (3), JPEG quality from high to
+ * low (4–8), JPEG 2000 from high to low (9–13), and lossless JPEG 2000 (14).
+ */
+namespace Photoshop {
+    
+    
+    public enum PsPDFEncodingType {
+        
+        psPDFNone = 0,
+        
+        psPDFZip = 1,
+        
+        psPDFJPEG = 2,
+        
+        psPDFZip4Bit = 3,
+        
+        psPDFJPEGHIGH = 4,
+        
+        psPDFJPEGMEDHIGH = 5,
+        
+        psPDFJPEGMED = 6,
+        
+        psPDFJPEGMEDLOW = 7,
+        
+        psPDFJPEGLOW = 8,
+        
+        psPDFJPEG2000HIGH = 9,
+        
+        psPDFJPEG2000MEDHIGH = 10,
+        
+        psPDFJPEG2000MED = 11,
+        
+        psPDFJPEG2000MEDLOW = 12,
+        
+        psPDFJPEG2000LOW = 13,
+        
+        psPDFJPEG2000LOSSLESS = 14,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Photoshop
+{
+    public enum PsPaintingCursors
+    {
+        psStandard = 1,
+        psPrecise = 2,
+        psBrushSize = 3
+    }
+}

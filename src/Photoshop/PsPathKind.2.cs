@@ -1,0 +1,11 @@
+namespace Photoshop
+{
+    public enum PsPathKind
+    {
+        psNormalPath = 1,
+        psClippingPath = 2,
+        psWorkPath = 3,
+        psVectorMask = 4,
+        psTextMask = 5
+    }
+}

@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsPointKind
+    {
+        psSmoothPoint = 1,
+        psCornerPoint = 2
+    }
+}

@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsPointType
+    {
+        psPostScriptPoints = 1,
+        psTraditionalPoints = 2
+    }
+}

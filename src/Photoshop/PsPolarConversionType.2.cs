@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsPolarConversionType
+    {
+        psRectangularToPolar = 1,
+        psPolarToRectangular = 2
+    }
+}

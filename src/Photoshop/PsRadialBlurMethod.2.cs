@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsRadialBlurMethod
+    {
+        psSpin = 1,
+        psZoom = 2
+    }
+}

@@ -1,0 +1,9 @@
+namespace Photoshop
+{
+    public enum PsSaveOptions
+    {
+        psSaveChanges = 1,
+        psDoNotSaveChanges = 2,
+        psPromptToSaveChanges = 3
+    }
+}

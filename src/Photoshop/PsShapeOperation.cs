@@ -1,0 +1,17 @@
+/*
+ * Shape operations: add, XOR, intersect or subtract, numbered 1 to 4.
+ */
+namespace Photoshop {
+    
+    
+    public enum PsShapeOperation {
+        
+        psShapeAdd = 1,
+        
+        psShapeXOR = 2,
+        
+        psShapeIntersect = 3,
+        
+        psShapeSubtract = 4,
+    }
+}

@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsSourceSpaceType
+    {
+        psDocumentSpace = 1,
+        psProofSpace = 2
+    }
+}

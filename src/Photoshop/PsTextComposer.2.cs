@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsTextComposer
+    {
+        psAdobeSingleLine = 1,
+        psAdobeEveryLine = 2
+    }
+}

@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsTextType
+    {
+        psPointText = 1,
+        psParagraphText = 2
+    }
+}

@@ -1,0 +1,8 @@
+namespace Photoshop
+{
+    public enum PsUndefinedAreas
+    {
+        psWrapAround = 1,
+        psRepeatEdgePixels = 2
+    }
+}

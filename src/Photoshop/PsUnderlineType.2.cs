@@ -1,0 +1,9 @@
+namespace Photoshop
+{
+    public enum PsUnderlineType
+    {
+        psUnderlineOff = 1,
+        psUnderlineRight = 2,
+        psUnderlineLeft = 3
+    }
+}

@@ -1,0 +1,9 @@
+namespace Photoshop
+{
+    public enum PsWaveType
+    {
+        psSine = 1,
+        psTriangular = 2,
+        psSquare = 3
+    }
+}

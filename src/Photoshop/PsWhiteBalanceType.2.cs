@@ -1,0 +1,15 @@
+namespace Photoshop
+{
+    public enum PsWhiteBalanceType
+    {
+        psAsShot = 0,
+        psAuto = 1,
+        psDaylight = 2,
+        psCloudy = 3,
+        psShade = 4,
+        psTungsten = 5,
+        psFluorescent = 6,
+        psFlash = 7,
+        psCustomCameraSettings = 8
+    }
+}

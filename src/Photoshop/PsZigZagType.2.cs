@@ -1,0 +1,9 @@
+namespace Photoshop
+{
+    public enum PsZigZagType
+    {
+        psAroundCenter = 1,
+        psOutFromCenter = 2,
+        psPondRipples = 3
+    }
+}

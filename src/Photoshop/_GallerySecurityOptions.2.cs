@@ -1,0 +1,21 @@
+namespace Photoshop {
+    /// <summary>
+    /// Options about security for gallery in Photoshop.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.Guid("95D69B63-B319-44D3-8307-C988E96E7E58")]
+    [System.Runtime.InteropServices.TypeLibType(((short)(4112)))]
+    [System.Reflection.DefaultMember("ObjectValue")]
+    public interface _GallerySecurityOptions {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispId(1346844722)]
+        void let_TextColor([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Photoshop.RGBColor p0);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispId(0)]
+        [System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        void let_ObjectValue([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Photoshop.GallerySecurityOptions p0);
+    }
+}

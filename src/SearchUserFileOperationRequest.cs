@@ -1,0 +1,21 @@
+using System.ServiceModel;
+using System.ServiceModel.Configuration;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class SearchUserFileOperationRequest {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:tellenix_systemes:lorlavex:s3dsearch", Order=0)]
+    public SearchUserFile SearchUserFile;
+    
+    public SearchUserFileOperationRequest() {
+    }
+    
+    public SearchUserFileOperationRequest(SearchUserFile SearchUserFile) {
+        this.SearchUserFile = SearchUserFile;
+    }
+}

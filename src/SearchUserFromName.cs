@@ -1,0 +1,145 @@
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.ComponentModel;
+using System;
+
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:tellenix_systemes:lorlavex:s3dsearch")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Serializable()]
+public class SearchUserFromName {
+    
+    private string userNameField;
+    
+    private long startIndexField;
+    
+    private bool startIndexFieldSpecified;
+    
+    private long itemCountField;
+    
+    private bool itemCountFieldSpecified;
+    
+    private bool metaInfoField;
+    
+    private bool metaInfoFieldSpecified;
+    
+    private bool orderByNameField;
+    
+    private bool orderByNameFieldSpecified;
+    
+    private bool orderByRankField;
+    
+    private bool orderByRankFieldSpecified;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    public string UserName {
+        get {
+            return this.userNameField;
+        }
+        set {
+            this.userNameField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+    public long StartIndex {
+        get {
+            return this.startIndexField;
+        }
+        set {
+            this.startIndexField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool StartIndexSpecified {
+        get {
+            return this.startIndexFieldSpecified;
+        }
+        set {
+            this.startIndexFieldSpecified = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+    public long ItemCount {
+        get {
+            return this.itemCountField;
+        }
+        set {
+            this.itemCountField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool ItemCountSpecified {
+        get {
+            return this.itemCountFieldSpecified;
+        }
+        set {
+            this.itemCountFieldSpecified = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+    public bool MetaInfo {
+        get {
+            return this.metaInfoField;
+        }
+        set {
+            this.metaInfoField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool MetaInfoSpecified {
+        get {
+            return this.metaInfoFieldSpecified;
+        }
+        set {
+            this.metaInfoFieldSpecified = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+    public bool OrderByName {
+        get {
+            return this.orderByNameField;
+        }
+        set {
+            this.orderByNameField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool OrderByNameSpecified {
+        get {
+            return this.orderByNameFieldSpecified;
+        }
+        set {
+            this.orderByNameFieldSpecified = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+    public bool OrderByRank {
+        get {
+            return this.orderByRankField;
+        }
+        set {
+            this.orderByRankField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool OrderByRankSpecified {
+        get {
+            return this.orderByRankFieldSpecified;
+        }
+        set {
+            this.orderByRankFieldSpecified = value;
+        }
+    }
+}
