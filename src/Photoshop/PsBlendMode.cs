@@ -58,5 +58,9 @@ namespace Photoshop {
         /// numbers; for example, multiply is 5 in both.
         /// </summary>
         psHardMix = 26,
+        
+        psLighterColor = 27,
+        
+        psDarkerColor = 28,
     }
 }

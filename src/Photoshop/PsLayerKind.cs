@@ -49,5 +49,9 @@ namespace Photoshop {
         psLayer3D = 20,
         
         psVideoLayer = 21,
+        
+        psBlackAndWhiteLayer = 22,
+        
+        psVibrance = 23,
     }
 }

@@ -13,5 +13,7 @@ namespace Photoshop {
         psPDF15 = 3,
         
         psPDF16 = 4,
+        
+        psPDF17 = 5,
     }
 }

@@ -15,5 +15,7 @@ namespace Photoshop {
         psPDFX32002 = 3,
         
         psPDFX32003 = 4,
+        
+        psPDFX42008 = 5,
     }
 }

@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsAdjustmentReference
-    {
-        psRelative = 1,
-        psAbsolute = 2
-    }
-}

@@ -1,9 +1,0 @@
-namespace Photoshop
-{
-    public enum PsAutoKernType
-    {
-        psManual = 1,
-        psMetrics = 2,
-        psOptical = 3
-    }
-}

@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsByteOrderType
-    {
-        psIBMByteOrder = 1,
-        psMacOSByteOrder = 2
-    }
-}

@@ -1,9 +1,0 @@
-namespace Photoshop
-{
-    public enum PsCameraRAWSettingsType
-    {
-        psCameraDefault,
-        psSelectedImage,
-        psCustomSettings
-    }
-}

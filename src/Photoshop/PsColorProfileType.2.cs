@@ -1,9 +1,0 @@
-namespace Photoshop
-{
-    public enum PsColorProfileType
-    {
-        psNo = 1,
-        psWorking = 2,
-        psCustom = 3
-    }
-}

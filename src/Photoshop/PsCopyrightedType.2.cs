@@ -1,9 +1,0 @@
-namespace Photoshop
-{
-    public enum PsCopyrightedType
-    {
-        psCopyrightedWork = 1,
-        psPublicDomain = 2,
-        psUnmarked = 3
-    }
-}

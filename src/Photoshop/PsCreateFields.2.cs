@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsCreateFields
-    {
-        psDuplication = 1,
-        psInterpolation = 2
-    }
-}

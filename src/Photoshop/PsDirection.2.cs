@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsDirection
-    {
-        psHorizontal = 1,
-        psVertical = 2
-    }
-}

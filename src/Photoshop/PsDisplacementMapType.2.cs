@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsDisplacementMapType
-    {
-        psStretchToFit = 1,
-        psTile = 2
-    }
-}

@@ -1,9 +1,0 @@
-namespace Photoshop
-{
-    public enum PsEditLogItemsType
-    {
-        psSessionOnly = 1,
-        psConcise = 2,
-        psDetailed = 3
-    }
-}

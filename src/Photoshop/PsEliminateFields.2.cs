@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsEliminateFields
-    {
-        psOddFields = 1,
-        psEvenFields = 2
-    }
-}

@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsExportType
-    {
-        psIllustratorPaths = 1,
-        psSaveForWeb = 2
-    }
-}

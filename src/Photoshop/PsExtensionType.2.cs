@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsExtensionType
-    {
-        psLowercase = 2,
-        psUppercase = 3
-    }
-}

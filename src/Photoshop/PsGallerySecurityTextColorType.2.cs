@@ -1,9 +1,0 @@
-namespace Photoshop
-{
-    public enum PsGallerySecurityTextColorType
-    {
-        psBlackText = 1,
-        psWhiteText = 2,
-        psCustomText = 3
-    }
-}

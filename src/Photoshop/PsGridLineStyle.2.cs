@@ -1,9 +1,0 @@
-namespace Photoshop
-{
-    public enum PsGridLineStyle
-    {
-        psGridSolidLine = 1,
-        psGridDashedLine = 2,
-        psGridDottedLine = 3
-    }
-}

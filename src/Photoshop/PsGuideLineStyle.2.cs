@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsGuideLineStyle
-    {
-        psGuideSolidLine = 1,
-        psGuideDashedLine = 2
-    }
-}

@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsLayerCompressionType
-    {
-        psRLELayerCompression = 1,
-        psZIPLayerCompression = 2
-    }
-}

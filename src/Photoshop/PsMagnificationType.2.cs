@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsMagnificationType
-    {
-        psActualSize = 0,
-        psFitPage = 1
-    }
-}

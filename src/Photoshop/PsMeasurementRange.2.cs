@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsMeasurementRange
-    {
-        psAllMeasurements = 1,
-        psActiveMeasurements = 2
-    }
-}

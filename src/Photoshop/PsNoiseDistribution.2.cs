@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsNoiseDistribution
-    {
-        psUniformNoise = 1,
-        psGaussianNoise = 2
-    }
-}

@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsOperatingSystem
-    {
-        psOS2 = 1,
-        psWindows = 2
-    }
-}

@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsOrientation
-    {
-        psLandscape = 1,
-        psPortrait = 2
-    }
-}

@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsOtherPaintingCursors
-    {
-        psStandardOther = 1,
-        psPreciseOther = 2
-    }
-}

@@ -1,9 +1,0 @@
-namespace Photoshop
-{
-    public enum PsPaintingCursors
-    {
-        psStandard = 1,
-        psPrecise = 2,
-        psBrushSize = 3
-    }
-}

@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsPointKind
-    {
-        psSmoothPoint = 1,
-        psCornerPoint = 2
-    }
-}

@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsPointType
-    {
-        psPostScriptPoints = 1,
-        psTraditionalPoints = 2
-    }
-}

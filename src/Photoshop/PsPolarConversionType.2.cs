@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsPolarConversionType
-    {
-        psRectangularToPolar = 1,
-        psPolarToRectangular = 2
-    }
-}

@@ -1,9 +1,0 @@
-namespace Photoshop
-{
-    public enum PsQueryStateType
-    {
-        psAlways = 1,
-        psAsk = 2,
-        psNever = 3
-    }
-}

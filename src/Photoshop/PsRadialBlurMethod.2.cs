@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsRadialBlurMethod
-    {
-        psSpin = 1,
-        psZoom = 2
-    }
-}

@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsSourceSpaceType
-    {
-        psDocumentSpace = 1,
-        psProofSpace = 2
-    }
-}

@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsTextComposer
-    {
-        psAdobeSingleLine = 1,
-        psAdobeEveryLine = 2
-    }
-}

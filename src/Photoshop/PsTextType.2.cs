@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsTextType
-    {
-        psPointText = 1,
-        psParagraphText = 2
-    }
-}

@@ -1,9 +1,0 @@
-namespace Photoshop
-{
-    public enum PsTrimType
-    {
-        psTransparentPixels = 0,
-        psTopLeftPixel = 1,
-        psBottomRightPixel = 9
-    }
-}

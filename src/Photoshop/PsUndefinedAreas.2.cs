@@ -1,8 +1,0 @@
-namespace Photoshop
-{
-    public enum PsUndefinedAreas
-    {
-        psWrapAround = 1,
-        psRepeatEdgePixels = 2
-    }
-}

@@ -1,9 +1,0 @@
-namespace Photoshop
-{
-    public enum PsWaveType
-    {
-        psSine = 1,
-        psTriangular = 2,
-        psSquare = 3
-    }
-}
