@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using System.ServiceModel.Configuration;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.Xml.Serialization;

@@ -11,6 +11,7 @@ namespace search3DVIA {
 			public s3dsearchPortClient() {
 			}
 
+#if NETFRAMEWORK
 			public s3dsearchPortClient(string endpointConfigurationName) : 
 				base(endpointConfigurationName) {
 			}
@@ -23,6 +24,7 @@ namespace search3DVIA {
 				base(endpointConfigurationName, remoteAddress) {
 			}
 
+#endif
 			public s3dsearchPortClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
 				base(binding, remoteAddress) {
 			}

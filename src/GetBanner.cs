@@ -1,0 +1,19 @@
+[System.Serializable]
+[System.ComponentModel.DesignerCategory("code")]
+[System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="urn:dassault_systemes:3dvia:s3dsearch")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public class GetBanner {
+    
+    private string fileIdField;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    public string FileId {
+        get {
+            return this.fileIdField;
+        }
+        set {
+            this.fileIdField = value;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+[System.Serializable]
+[System.ComponentModel.DesignerCategory("code")]
+[System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="urn:dassault_systemes:3dvia:s3dsearch")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public class GetGeneralStats {
+}

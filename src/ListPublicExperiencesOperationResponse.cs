@@ -1,0 +1,15 @@
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class ListPublicExperiencesOperationResponse {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:dassault_systemes:3dvia:s3dsearch", Order=0)]
+    public ListPublicExperiencesResponse ListPublicExperiencesResponse;
+    
+    public ListPublicExperiencesOperationResponse() {
+    }
+    
+    public ListPublicExperiencesOperationResponse(ListPublicExperiencesResponse ListPublicExperiencesResponse) {
+        this.ListPublicExperiencesResponse = ListPublicExperiencesResponse;
+    }
+}

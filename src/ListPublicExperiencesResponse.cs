@@ -1,0 +1,19 @@
+[System.Serializable]
+[System.ComponentModel.DesignerCategory("code")]
+[System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="urn:dassault_systemes:3dvia:s3dsearch")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public class ListPublicExperiencesResponse {
+    
+    private ListPublicExperiencesReturn returnField;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    public ListPublicExperiencesReturn @return {
+        get {
+            return this.returnField;
+        }
+        set {
+            this.returnField = value;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class ListPublicFileInGroupOperationResponse {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:dassault_systemes:3dvia:s3dsearch", Order=0)]
+    public ListPublicFileInGroupResponse ListPublicFileInGroupResponse;
+    
+    public ListPublicFileInGroupOperationResponse() {
+    }
+    
+    public ListPublicFileInGroupOperationResponse(ListPublicFileInGroupResponse ListPublicFileInGroupResponse) {
+        this.ListPublicFileInGroupResponse = ListPublicFileInGroupResponse;
+    }
+}

@@ -1,0 +1,127 @@
+[System.Serializable]
+[System.ComponentModel.DesignerCategory("code")]
+[System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="urn:dassault_systemes:3dvia:s3dsearch")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public class ListPublicModels {
+    
+    private long startIndexField;
+    
+    private bool startIndexFieldSpecified;
+    
+    private long itemCountField;
+    
+    private bool itemCountFieldSpecified;
+    
+    private bool metaInfoField;
+    
+    private bool metaInfoFieldSpecified;
+    
+    private bool orderByPublishDateField;
+    
+    private bool orderByPublishDateFieldSpecified;
+    
+    private bool orderByRankField;
+    
+    private bool orderByRankFieldSpecified;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    public long StartIndex {
+        get {
+            return this.startIndexField;
+        }
+        set {
+            this.startIndexField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool StartIndexSpecified {
+        get {
+            return this.startIndexFieldSpecified;
+        }
+        set {
+            this.startIndexFieldSpecified = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+    public long ItemCount {
+        get {
+            return this.itemCountField;
+        }
+        set {
+            this.itemCountField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool ItemCountSpecified {
+        get {
+            return this.itemCountFieldSpecified;
+        }
+        set {
+            this.itemCountFieldSpecified = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+    public bool MetaInfo {
+        get {
+            return this.metaInfoField;
+        }
+        set {
+            this.metaInfoField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool MetaInfoSpecified {
+        get {
+            return this.metaInfoFieldSpecified;
+        }
+        set {
+            this.metaInfoFieldSpecified = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+    public bool OrderByPublishDate {
+        get {
+            return this.orderByPublishDateField;
+        }
+        set {
+            this.orderByPublishDateField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool OrderByPublishDateSpecified {
+        get {
+            return this.orderByPublishDateFieldSpecified;
+        }
+        set {
+            this.orderByPublishDateFieldSpecified = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+    public bool OrderByRank {
+        get {
+            return this.orderByRankField;
+        }
+        set {
+            this.orderByRankField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool OrderByRankSpecified {
+        get {
+            return this.orderByRankFieldSpecified;
+        }
+        set {
+            this.orderByRankFieldSpecified = value;
+        }
+    }
+}

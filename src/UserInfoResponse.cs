@@ -1,0 +1,19 @@
+[System.Serializable]
+[System.ComponentModel.DesignerCategory("code")]
+[System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="urn:tellenix_systemes:lorlavex:s3dsearch")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public class UserInfoResponse {
+    
+    private UserInfoReturn returnField;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    public UserInfoReturn @return {
+        get {
+            return this.returnField;
+        }
+        set {
+            this.returnField = value;
+        }
+    }
+}
