@@ -72,11 +72,11 @@ namespace SearchStandIn
         UserItem User(string id, string name = null) =>
             store.Users.FirstOrDefault(u => u.Entry.Id == id || (name != null && u.Entry.Name == name));
 
-        R Info<R>(string id, string kind, object q) where R : new()
+        R Info<R>(string id, string kind) where R : new()
         {
             if (string.IsNullOrEmpty(id)) return Fail<R>(EmptyField);
             var f = Of(kind).Where(x => x.Entry.Id == id).ToList();
-            return f.Count == 0 ? Fail<R>(NotFound) : Page<R>(Entries(f), q);
+            return f.Count == 0 ? Fail<R>(NotFound) : Page<R>(Entries(f));
         }
 
         R FileList<R>(string userId, string kind, object q) where R : new() =>
@@ -207,19 +207,19 @@ namespace SearchStandIn
             new(new() { @return = KeyCode(request.EstablishSession.APIKey, k => NewSession(k.UserId)) });
 
         public Experience3DSpacesInfoOperationResponse Experience3DSpacesInfoOperation(Experience3DSpacesInfoOperationRequest request) =>
-            new(new() { @return = Info<Experience3DSpacesInfoReturn>(request.Experience3DSpacesInfo.FileId, "experience3dspace", null) });
+            new(new() { @return = Info<Experience3DSpacesInfoReturn>(request.Experience3DSpacesInfo.FileId, "experience3dspace") });
 
         public Experience3DSpacesListOperationResponse Experience3DSpacesListOperation(Experience3DSpacesListOperationRequest request) =>
             new(new() { @return = FileList<Experience3DSpacesListReturn>(request.Experience3DSpacesList.UserId, "experience3dspace", request.Experience3DSpacesList) });
 
         public ExperienceInfoOperationResponse ExperienceInfoOperation(ExperienceInfoOperationRequest request) =>
-            new(new() { @return = Info<ExperienceInfoReturn>(request.ExperienceInfo.FileId, "experience", null) });
+            new(new() { @return = Info<ExperienceInfoReturn>(request.ExperienceInfo.FileId, "experience") });
 
         public ExperienceListOperationResponse ExperienceListOperation(ExperienceListOperationRequest request) =>
             new(new() { @return = FileList<ExperienceListReturn>(request.ExperienceList.UserId, "experience", request.ExperienceList) });
 
         public FileInfoOperationResponse FileInfoOperation(FileInfoOperationRequest request) =>
-            new(new() { @return = Info<FileInfoReturn>(request.FileInfo.FileId, null, null) });
+            new(new() { @return = Info<FileInfoReturn>(request.FileInfo.FileId, null) });
 
         public FileInfoStatsOperationResponse FileInfoStatsOperation(FileInfoStatsOperationRequest request)
         {
@@ -410,13 +410,13 @@ namespace SearchStandIn
         }
 
         public MaterialInfoOperationResponse MaterialInfoOperation(MaterialInfoOperationRequest request) =>
-            new(new() { @return = Info<MaterialInfoReturn>(request.MaterialInfo.FileId, "material", null) });
+            new(new() { @return = Info<MaterialInfoReturn>(request.MaterialInfo.FileId, "material") });
 
         public MaterialListOperationResponse MaterialListOperation(MaterialListOperationRequest request) =>
             new(new() { @return = FileList<MaterialListReturn>(request.MaterialList.UserId, "material", request.MaterialList) });
 
         public ModelInfoOperationResponse ModelInfoOperation(ModelInfoOperationRequest request) =>
-            new(new() { @return = Info<ModelInfoReturn>(request.ModelInfo.FileId, "model", null) });
+            new(new() { @return = Info<ModelInfoReturn>(request.ModelInfo.FileId, "model") });
 
         public ModelListOperationResponse ModelListOperation(ModelListOperationRequest request) =>
             new(new() { @return = FileList<ModelListReturn>(request.ModelList.UserId, "model", request.ModelList) });
@@ -556,7 +556,7 @@ namespace SearchStandIn
         }
 
         public TextureInfoOperationResponse TextureInfoOperation(TextureInfoOperationRequest request) =>
-            new(new() { @return = Info<TextureInfoReturn>(request.TextureInfo.FileId, "texture", null) });
+            new(new() { @return = Info<TextureInfoReturn>(request.TextureInfo.FileId, "texture") });
 
         public TextureListOperationResponse TextureListOperation(TextureListOperationRequest request) =>
             new(new() { @return = FileList<TextureListReturn>(request.TextureList.UserId, "texture", request.TextureList) });
