@@ -530,16 +530,15 @@ namespace Photoshop {
         }
         
         /// <summary>
-        /// Readable and writable boolean flag; note that its DispId does not follow the
-        /// neighbouring numbers.
+        /// Readable and writable boolean flag, numbered between Appearance and Visibility.
         /// </summary>
-        [DispId(1332897646)]
+        [DispId(1279471668)]
         bool Position {
-            [DispId(1332897646)]
+            [DispId(1279471668)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [PreserveSig()]
             get;
-            [DispId(1332897646)]
+            [DispId(1279471668)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [PreserveSig()]
             set;

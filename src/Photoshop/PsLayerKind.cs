@@ -1,7 +1,7 @@
 /*
- * Layer kinds numbered 1 to 21: normal and text (1, 2), three fill kinds (3–5), tone and colour
+ * Layer kinds numbered 1 to 23: normal and text (1, 2), three fill kinds (3–5), tone and colour
  * layers such as levels and curves (6–16), smart object (17), photo filter and exposure (18, 19),
- * 3D (20) and video (21).
+ * 3D (20), video (21), black and white (22) and vibrance (23).
  */
 namespace Photoshop {
     

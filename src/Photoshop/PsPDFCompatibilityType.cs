@@ -1,5 +1,5 @@
 /*
- * Four PDF compatibility levels, numbered 1 to 4 in name order.
+ * Five PDF compatibility levels, numbered 1 to 5 in name order.
  */
 namespace Photoshop {
     

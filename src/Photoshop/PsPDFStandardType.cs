@@ -1,5 +1,5 @@
 /*
- * PDF standards: none (0), then four PDF/X variants (1–4).
+ * PDF standards: none (0), then five PDF/X variants (1–5).
  */
 namespace Photoshop {
     
