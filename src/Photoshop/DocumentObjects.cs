@@ -6,47 +6,47 @@ namespace Photoshop
 {
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [TypeLibType(0x1000), InterfaceType(2)]
     public interface ArtLayers
     {
     }
 
-    [TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [TypeLibType(0x1000), InterfaceType(2)]
     public interface Channel
     {
     }
 
-    [TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [TypeLibType(0x1000), InterfaceType(2)]
     public interface Channels
     {
     }
 
-    [TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [TypeLibType(0x1000), InterfaceType(2)]
     public interface ColorSamplers
     {
     }
 
-    [TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [TypeLibType(0x1000), InterfaceType(2)]
     public interface CountItems
     {
     }
 
-    [TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [TypeLibType(0x1000), InterfaceType(2)]
     public interface DocumentInfo
     {
     }
 
-    [TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [TypeLibType(0x1000), InterfaceType(2)]
     public interface PathItems
     {
     }
 
-    [TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [TypeLibType(0x1000), InterfaceType(2)]
     public interface Selection
     {
     }
 
-    [TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [TypeLibType(0x1000), InterfaceType(2)]
     public interface SubPathItems
     {
     }

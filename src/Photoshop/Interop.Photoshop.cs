@@ -5,7 +5,7 @@ namespace Photoshop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("040243F0-170A-42e3-BD55-C9AB9FE67147"), ClassInterface((short) 0), TypeLibType((short) 2), DefaultMember("ObjectValue")]
+    [ComImport, Guid("040243F0-170A-42e3-BD55-C9AB9FE67147"), ClassInterface(ClassInterfaceType.None), TypeLibType(2), DefaultMember("ObjectValue")]
     public class ActionReferenceClass : _ActionReference, ActionReference
     {
         [DispId(0), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x40), SpecialName]
@@ -46,7 +46,7 @@ namespace Photoshop
         public extern virtual void PutProperty([In] int DesiredClass, [In] int Value);
     }
 
-    [ClassInterface((short) 0), TypeLibType((short) 11), Guid("6568E194-96D8-4035-9087-99E4F75E9ABC"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(11), Guid("6568E194-96D8-4035-9087-99E4F75E9ABC"), ComImport]
     public class ApplicationClass : _Application, Application
     {
         [DispId(0x66674363), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]

@@ -49,7 +49,7 @@ namespace Photoshop {
     [ComImport()]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [GuidAttribute("EDC373C3-FE30-40BA-A31C-0251CA7456F1")]
-    [TypeLibTypeAttribute(((TypeLibTypeFlags)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface HistoryState {
         
         /// <summary>
@@ -475,7 +475,7 @@ namespace Photoshop {
     [ComImport()]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [GuidAttribute("9A37A0AC-E951-4B16-A548-886B77338DE0")]
-    [TypeLibTypeAttribute(((TypeLibTypeFlags)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface LayerComp {
         
         /// <summary>
@@ -683,7 +683,7 @@ namespace Photoshop {
         [DispId(-4)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        [TypeLibFuncAttribute((short)(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
         [return: MarshalAsAttribute(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         
