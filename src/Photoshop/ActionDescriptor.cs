@@ -24,7 +24,7 @@ namespace Photoshop
     public class ActionDescriptorClass : _ActionDescriptor, ActionDescriptor
     {
         // Methods
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x40), SpecialName, DispId(0)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, DispId(0)]
         public virtual extern void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] ActionDescriptor p0);
         /// <summary>
         /// Every member is virtual extern with InternalCall and MethodCodeType.Runtime, so none has
@@ -159,7 +159,7 @@ namespace Photoshop
     public class ActionListClass : _ActionList, ActionList
     {
         // Methods
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x40), DispId(0), SpecialName]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0), SpecialName]
         public virtual extern void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] ActionList p0);
         /// <summary>
         /// Same-named members of the two classes share dispatch IDs; for example, Clear is

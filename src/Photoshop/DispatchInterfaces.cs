@@ -5,10 +5,10 @@ using System.Runtime.InteropServices;
 
 namespace Photoshop
 {
-    [ComImport, Guid("DFF407C7-3BCC-45AC-B6CC-EE6D52032D85"), TypeLibType(4112), InterfaceType(2), DefaultMember("ObjectValue")]
+    [ComImport, Guid("DFF407C7-3BCC-45AC-B6CC-EE6D52032D85"), TypeLibType(4112), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("ObjectValue")]
     public interface _ActionReference
     {
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, DispId(0), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, DispId(0), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] ActionReference p0);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1296118579)][return: MarshalAs(UnmanagedType.Interface)]
         ActionReference GetContainer();
@@ -46,7 +46,7 @@ namespace Photoshop
         void PutProperty([In] int DesiredClass, [In] int Value);
     }
 
-    [ComImport, TypeLibType(0x1090), InterfaceType(2), Guid("5DE90358-4D0B-4FA1-BA3E-C91BBA863F32")]
+    [ComImport, TypeLibType(0x1090), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("5DE90358-4D0B-4FA1-BA3E-C91BBA863F32")]
     public interface _Application
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1718043491), SpecialName]
@@ -101,59 +101,59 @@ namespace Photoshop
         void ChangeColorSettings([In, MarshalAs(UnmanagedType.Struct), Optional] object Name, [In, MarshalAs(UnmanagedType.Struct), Optional] object File);
     }
 
-    [ComImport, Guid("4D40BE2D-FE11-4060-B52A-DE31C837D51D"), TypeLibType(4112), InterfaceType(2), DefaultMember("ObjectValue")]
+    [ComImport, Guid("4D40BE2D-FE11-4060-B52A-DE31C837D51D"), TypeLibType(4112), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("ObjectValue")]
     public interface _BMPSaveOptions
     {
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, DispId(0), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, DispId(0), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] BMPSaveOptions p0);
     }
 
-    [ComImport, Guid("B0D18870-EAC3-4D35-8612-6F734B3FA656"), TypeLibType(4112), InterfaceType(2), DefaultMember("ObjectValue")]
+    [ComImport, Guid("B0D18870-EAC3-4D35-8612-6F734B3FA656"), TypeLibType(4112), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("ObjectValue")]
     public interface _BatchOptions
     {
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, DispId(0), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, DispId(0), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] BatchOptions p0);
     }
 
-    [ComImport, TypeLibType(4112), Guid("643099A1-0B67-4920-9B14-E14BE8F63D5F"), InterfaceType(2), DefaultMember("ObjectValue")]
+    [ComImport, TypeLibType(4112), Guid("643099A1-0B67-4920-9B14-E14BE8F63D5F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("ObjectValue")]
     public interface _BitmapConversionOptions
     {
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, DispId(0), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, DispId(0), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] BitmapConversionOptions p0);
     }
 
-    [ComImport, TypeLibType(4112), DefaultMember("ObjectValue"), Guid("29C13F49-BCEF-4FE2-BFC7-6F03B82B726F"), InterfaceType(2)]
+    [ComImport, TypeLibType(4112), DefaultMember("ObjectValue"), Guid("29C13F49-BCEF-4FE2-BFC7-6F03B82B726F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _CMYKColor
     {
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0), SpecialName, TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] CMYKColor p0);
     }
 
-    [ComImport, Guid("65D1B010-0D87-481C-B2E6-22EFB5A54129"), TypeLibType(4112), InterfaceType(2), DefaultMember("ObjectValue")]
+    [ComImport, Guid("65D1B010-0D87-481C-B2E6-22EFB5A54129"), TypeLibType(4112), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("ObjectValue")]
     public interface _CameraRAWOpenOptions
     {
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, DispId(0), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, DispId(0), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] CameraRAWOpenOptions p0);
     }
 
-    [ComImport, TypeLibType(4112), Guid("064BBE94-396D-4B25-9071-AC5B14D0487F"), DefaultMember("ObjectValue"), InterfaceType(2)]
+    [ComImport, TypeLibType(4112), Guid("064BBE94-396D-4B25-9071-AC5B14D0487F"), DefaultMember("ObjectValue"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _ContactSheetOptions
     {
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(0x40), DispId(0)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] ContactSheetOptions p0);
     }
 
-    [ComImport, Guid("94C4A25A-2C91-4514-A783-3173AFC48430"), TypeLibType(4112), InterfaceType(2), DefaultMember("ObjectValue")]
+    [ComImport, Guid("94C4A25A-2C91-4514-A783-3173AFC48430"), TypeLibType(4112), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("ObjectValue")]
     public interface _DCS1_SaveOptions
     {
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(0x40), DispId(0)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] DCS1_SaveOptions p0);
     }
 
-    [ComImport, Guid("F1AF982E-2BBD-406D-9FD6-CA6C898A7FFE"), TypeLibType(4112), InterfaceType(2), DefaultMember("ObjectValue")]
+    [ComImport, Guid("F1AF982E-2BBD-406D-9FD6-CA6C898A7FFE"), TypeLibType(4112), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("ObjectValue")]
     public interface _DCS2_SaveOptions
     {
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(0x40), DispId(0)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] DCS2_SaveOptions p0);
     }
 }

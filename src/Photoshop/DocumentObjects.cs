@@ -6,47 +6,47 @@ namespace Photoshop
 {
     using System.Runtime.InteropServices;
 
-    [TypeLibType(0x1000), InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ArtLayers
     {
     }
 
-    [TypeLibType(0x1000), InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface Channel
     {
     }
 
-    [TypeLibType(0x1000), InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface Channels
     {
     }
 
-    [TypeLibType(0x1000), InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ColorSamplers
     {
     }
 
-    [TypeLibType(0x1000), InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface CountItems
     {
     }
 
-    [TypeLibType(0x1000), InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface DocumentInfo
     {
     }
 
-    [TypeLibType(0x1000), InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface PathItems
     {
     }
 
-    [TypeLibType(0x1000), InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface Selection
     {
     }
 
-    [TypeLibType(0x1000), InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface SubPathItems
     {
     }

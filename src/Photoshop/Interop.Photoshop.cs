@@ -5,10 +5,10 @@ namespace Photoshop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("040243F0-170A-42e3-BD55-C9AB9FE67147"), ClassInterface(ClassInterfaceType.None), TypeLibType(2), DefaultMember("ObjectValue")]
+    [ComImport, Guid("040243F0-170A-42e3-BD55-C9AB9FE67147"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), DefaultMember("ObjectValue")]
     public class ActionReferenceClass : _ActionReference, ActionReference
     {
-        [DispId(0), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x40), SpecialName]
+        [DispId(0), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName]
         public extern virtual void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] ActionReference RHS);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x4d413333)] [return: MarshalAs(UnmanagedType.Interface)]
         public extern virtual ActionReference GetContainer();

@@ -8,8 +8,8 @@ namespace Photoshop
 {
 	#region LayerComps
 	[ComImport, Guid("726B458C-74B0-47AE-B390-99753B55DF2E")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface LayerComps : IEnumerable
 	{
 		[DispId(1667330160)]
@@ -64,7 +64,7 @@ namespace Photoshop
 
 	#region LayerSet
 	[ComImport, Guid("C1C35524-2AA4-4630-80B9-011EFE3D5779")]
-	[InterfaceType(2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[TypeLibType(4224)]
 	public interface LayerSet
 	{
@@ -111,7 +111,7 @@ namespace Photoshop
 		object Layer
 		{
 			[DispId(1396927603)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.IDispatch)]
 			get;
@@ -182,14 +182,14 @@ namespace Photoshop
 		{
 			[DispId(1954115685)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 		}
 
 		[DispId(1279358028)]
 		ArtLayer ArtLayer
 		{
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[MethodImpl(MethodImplOptions.InternalCall), DispId(1279358028)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
@@ -200,7 +200,7 @@ namespace Photoshop
 		{
 			[DispId(1279358042)]
 			[return: MarshalAs(UnmanagedType.Interface)]
-			[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64)]
+			[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 		}
 
@@ -255,21 +255,21 @@ namespace Photoshop
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void Resize([MarshalAs(UnmanagedType.Struct), Optional, In] object Horizontal, [Optional, MarshalAs(UnmanagedType.Struct), In] object Vertical, [MarshalAs(UnmanagedType.Struct), Optional, In] object Anchor);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1299596646)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void MoveToBeginning([MarshalAs(UnmanagedType.IDispatch), In] object Container);
 
 		[DispId(1299596645)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void MoveToEnd([MarshalAs(UnmanagedType.IDispatch), In] object Container);
 
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(1299596642)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1299596642)]
 		void MoveBefore([MarshalAs(UnmanagedType.IDispatch), In] object RelativeObject);
 
 		[DispId(1299596641)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void MoveAfter([In][MarshalAs(UnmanagedType.IDispatch)] object RelativeObject);
 
@@ -291,8 +291,8 @@ namespace Photoshop
 	
 
 	#region LayerSets
-	[ComImport, InterfaceType(2)]
-	[TypeLibType(4096)]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[Guid("323DD2BC-0205-4A44-9F8E-0CF2556F00DF")]
     public interface LayerSets : IEnumerable
     {
@@ -327,7 +327,7 @@ namespace Photoshop
         IEnumerator GetEnumerator();
 		
 		[DispId(1684368495)]
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Remove([MarshalAs(UnmanagedType.Interface), In] LayerSet Item);
 		
 		[DispId(1380009324)]
@@ -350,8 +350,8 @@ namespace Photoshop
 	
 
 	#region Layers
-	[ComImport, InterfaceType(2), Guid("DDA16C46-15B2-472D-A659-41AA7BFDC4FD")]
-    [TypeLibType(4096)]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("DDA16C46-15B2-472D-A659-41AA7BFDC4FD")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface Layers : IEnumerable
     {
         [DispId(1667330160)]
@@ -381,7 +381,7 @@ namespace Photoshop
 		[TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
         IEnumerator GetEnumerator();
 
-        [TypeLibFunc(64), MethodImpl(MethodImplOptions.InternalCall), DispId(1684368495)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(1684368495)]
         void Remove([In, MarshalAs(UnmanagedType.IDispatch)] object Item);
         
 		[DispId(1380009324), MethodImpl(MethodImplOptions.InternalCall)]

@@ -13,10 +13,10 @@ namespace Photoshop
     /// InterfaceType 2 routes every call through IDispatch by DispId, so the Guid and DispIds must
     /// match the editor's type library.
     /// </summary>
-    [ComImport, DefaultMember("ObjectValue"), TypeLibType(0x1010), Guid("D54491EF-6F09-4DE3-B49A-D57EDB2F40B8"), InterfaceType(2)]
+    [ComImport, DefaultMember("ObjectValue"), TypeLibType(0x1010), Guid("D54491EF-6F09-4DE3-B49A-D57EDB2F40B8"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _EPSSaveOptions
     {
-        [SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(0x40), DispId(0)]
+        [SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] EPSSaveOptions p0);
     }
 }

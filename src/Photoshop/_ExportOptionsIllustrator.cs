@@ -12,13 +12,13 @@ namespace Photoshop
     /// <summary>
     /// TypeLibType 0x1010 marks the interface as dispatchable and hidden.
     /// </summary>
-    [ComImport, InterfaceType(2), DefaultMember("ObjectValue"), Guid("FC08B435-5F19-49DF-ABE7-ADCE9F0729FF"), TypeLibType(0x1010)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("ObjectValue"), Guid("FC08B435-5F19-49DF-ABE7-ADCE9F0729FF"), TypeLibType(0x1010)]
     public interface _ExportOptionsIllustrator
     {
         /// <summary>
         /// The method has no managed body; the runtime forwards each call to the COM object.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(0), SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0), SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] ExportOptionsIllustrator p0);
     }
 }

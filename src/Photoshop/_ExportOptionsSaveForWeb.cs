@@ -9,7 +9,7 @@ namespace Photoshop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, DefaultMember("ObjectValue"), Guid("91A3D47B-9579-4013-9206-7B6859439DA2"), InterfaceType(2), TypeLibType(0x1010)]
+    [ComImport, DefaultMember("ObjectValue"), Guid("91A3D47B-9579-4013-9206-7B6859439DA2"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1010)]
     public interface _ExportOptionsSaveForWeb
     {
         /// <summary>
@@ -21,7 +21,7 @@ namespace Photoshop
         /// <summary>
         /// DispId 0 makes this the default member.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(0), SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0), SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] ExportOptionsSaveForWeb p0);
     }
 }

@@ -12,13 +12,13 @@ namespace Photoshop
     /// <summary>
     /// The interface is hidden and dispatch-only, so each call resolves by DispId at run time.
     /// </summary>
-    [ComImport, TypeLibType(0x1010), InterfaceType(2), Guid("5F168D2A-F9EA-4866-8C55-4875E0940622"), DefaultMember("ObjectValue")]
+    [ComImport, TypeLibType(0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("5F168D2A-F9EA-4866-8C55-4875E0940622"), DefaultMember("ObjectValue")]
     public interface _GalleryBannerOptions
     {
         /// <summary>
         /// DispId 0 is the default value member.
         /// </summary>
-        [DispId(0), TypeLibFunc(0x40), SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(0), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] GalleryBannerOptions p0);
     }
 }

@@ -11,7 +11,7 @@ namespace Photoshop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, DefaultMember("ObjectValue"), InterfaceType(2), TypeLibType(0x1010), Guid("2EB2592D-F02D-4117-A22C-26E5CDFAEEE2")]
+    [ComImport, DefaultMember("ObjectValue"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1010), Guid("2EB2592D-F02D-4117-A22C-26E5CDFAEEE2")]
     public interface _GalleryCustomColorOptions
     {
         /// <summary>
@@ -39,7 +39,7 @@ namespace Photoshop
         /// Passing a whole GalleryCustomColorOptions through DispId 0 assigns every colour role at
         /// once.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(0), SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0), SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] GalleryCustomColorOptions p0);
     }
 }

@@ -11,7 +11,7 @@ namespace Photoshop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType(0x1010), DefaultMember("ObjectValue"), InterfaceType(2), Guid("C2783141-B50D-4F0C-9E2E-BF76EA8A4E60")]
+    [ComImport, TypeLibType(0x1010), DefaultMember("ObjectValue"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("C2783141-B50D-4F0C-9E2E-BF76EA8A4E60")]
     public interface _GalleryOptions
     {
         /// <summary>
@@ -35,7 +35,7 @@ namespace Photoshop
         /// <summary>
         /// Assigning a complete GalleryOptions through DispId 0 sets every part in one call.
         /// </summary>
-        [TypeLibFunc(0x40), SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] GalleryOptions p0);
     }
 }

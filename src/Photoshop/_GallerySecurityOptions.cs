@@ -9,7 +9,7 @@ namespace Photoshop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, DefaultMember("ObjectValue"), InterfaceType(2), TypeLibType(0x1010), Guid("95D69B63-B319-44D3-8307-C988E96E7E58")]
+    [ComImport, DefaultMember("ObjectValue"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1010), Guid("95D69B63-B319-44D3-8307-C988E96E7E58")]
     public interface _GallerySecurityOptions
     {
         /// <summary>
@@ -21,7 +21,7 @@ namespace Photoshop
         /// <summary>
         /// DispId 0, hidden by flag 0x40, is the default member.
         /// </summary>
-        [TypeLibFunc(0x40), SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] GallerySecurityOptions p0);
     }
 }

@@ -12,13 +12,13 @@ namespace Photoshop
     /// <summary>
     /// The interface is hidden and dispatch-only, with calls resolved at run time.
     /// </summary>
-    [ComImport, Guid("F4D7F5C2-37DB-4DF7-8A7D-528902056596"), InterfaceType(2), DefaultMember("ObjectValue"), TypeLibType(0x1010)]
+    [ComImport, Guid("F4D7F5C2-37DB-4DF7-8A7D-528902056596"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("ObjectValue"), TypeLibType(0x1010)]
     public interface _LabColor
     {
         /// <summary>
         /// The argument is passed as an interface pointer.
         /// </summary>
-        [SpecialName, DispId(0), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [SpecialName, DispId(0), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] LabColor p0);
     }
 }

@@ -12,13 +12,13 @@ namespace Photoshop
     /// <summary>
     /// TypeLibType 0x1010 marks the interface dispatchable and hidden.
     /// </summary>
-    [ComImport, Guid("750824C6-C347-4CDB-AA96-8ABA1EBDF9EA"), DefaultMember("ObjectValue"), TypeLibType(0x1010), InterfaceType(2)]
+    [ComImport, Guid("750824C6-C347-4CDB-AA96-8ABA1EBDF9EA"), DefaultMember("ObjectValue"), TypeLibType(0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _NoColor
     {
         /// <summary>
         /// DispId 0 is the default member.
         /// </summary>
-        [TypeLibFunc(0x40), SpecialName, DispId(0), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, DispId(0), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] NoColor p0);
     }
 }

@@ -12,13 +12,13 @@ namespace Photoshop
     /// <summary>
     /// InterfaceType 2 routes each call through IDispatch by DispId.
     /// </summary>
-    [ComImport, InterfaceType(2), TypeLibType(0x1010), DefaultMember("ObjectValue"), Guid("F867E6C9-B5DB-4C5A-B3BA-63224D08A01B")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1010), DefaultMember("ObjectValue"), Guid("F867E6C9-B5DB-4C5A-B3BA-63224D08A01B")]
     public interface _PDFSaveOptions
     {
         /// <summary>
         /// DispId 0, hidden by flag 0x40, is the default member.
         /// </summary>
-        [TypeLibFunc(0x40), SpecialName, DispId(0), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, DispId(0), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] PDFSaveOptions p0);
     }
 }

@@ -12,13 +12,13 @@ namespace Photoshop
     /// <summary>
     /// The Guid identifies the editor's interface for late-bound calls.
     /// </summary>
-    [ComImport, Guid("D334A509-00F8-4092-A9AF-6E1176D06536"), DefaultMember("ObjectValue"), TypeLibType(0x1010), InterfaceType(2)]
+    [ComImport, Guid("D334A509-00F8-4092-A9AF-6E1176D06536"), DefaultMember("ObjectValue"), TypeLibType(0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _PICTFileSaveOptions
     {
         /// <summary>
         /// The option object is marshalled as an interface pointer.
         /// </summary>
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), SpecialName, DispId(0)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), SpecialName, DispId(0)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] PICTFileSaveOptions p0);
     }
 }

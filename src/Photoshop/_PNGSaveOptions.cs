@@ -12,13 +12,13 @@ namespace Photoshop
     /// <summary>
     /// TypeLibType 0x1010 makes the interface dispatchable and hidden.
     /// </summary>
-    [ComImport, Guid("478BF855-E42A-4D63-8C9D-F562DE5FF7A8"), TypeLibType(0x1010), InterfaceType(2), DefaultMember("ObjectValue")]
+    [ComImport, Guid("478BF855-E42A-4D63-8C9D-F562DE5FF7A8"), TypeLibType(0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("ObjectValue")]
     public interface _PNGSaveOptions
     {
         /// <summary>
         /// DispId 0 marks this as the default member.
         /// </summary>
-        [TypeLibFunc(0x40), SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] PNGSaveOptions p0);
     }
 }

@@ -12,13 +12,13 @@ namespace Photoshop
     /// <summary>
     /// Calls resolve by DispId at run time, through IDispatch.
     /// </summary>
-    [ComImport, InterfaceType(2), TypeLibType(0x1010), Guid("B3C35001-B625-48D7-9D3B-C9D66D9CF5F1"), DefaultMember("ObjectValue")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1010), Guid("B3C35001-B625-48D7-9D3B-C9D66D9CF5F1"), DefaultMember("ObjectValue")]
     public interface _PathPointInfo
     {
         /// <summary>
         /// The argument crosses into COM as an interface pointer.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0), SpecialName, TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] PathPointInfo p0);
     }
 }

@@ -9,7 +9,7 @@ namespace Photoshop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType(0x1010), DefaultMember("ObjectValue"), Guid("ABD0F9CE-822B-4BB1-A811-3EC852B43C0F"), InterfaceType(2)]
+    [ComImport, TypeLibType(0x1010), DefaultMember("ObjectValue"), Guid("ABD0F9CE-822B-4BB1-A811-3EC852B43C0F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _PicturePackageOptions
     {
         /// <summary>
@@ -21,7 +21,7 @@ namespace Photoshop
         /// <summary>
         /// DispId 0, hidden by flag 0x40, is the default member.
         /// </summary>
-        [DispId(0), TypeLibFunc(0x40), SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(0), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] PicturePackageOptions p0);
     }
 }

@@ -10,7 +10,7 @@ namespace Photoshop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("376c4f3b-0345-440b-90d9-fe78aeca249c"), DefaultMember("ObjectValue"), InterfaceType(2), TypeLibType(0x1010), ComImport]
+    [Guid("376c4f3b-0345-440b-90d9-fe78aeca249c"), DefaultMember("ObjectValue"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1010), ComImport]
     public interface _PresentationOptions
     {
         /// <summary>
@@ -20,7 +20,7 @@ namespace Photoshop
         /// </summary>
         [SpecialName, MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x50444674)]
         void let_PDFFileOptions([MarshalAs(UnmanagedType.Interface)] Photoshop.PDFSaveOptions p0);
-        [DispId(0), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName]
+        [DispId(0), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] Photoshop.PresentationOptions p0);
     }
 }

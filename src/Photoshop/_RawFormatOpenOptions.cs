@@ -10,14 +10,14 @@ namespace Photoshop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("6b785d83-5b5f-4402-a712-baebd8c5b812"), ComImport, InterfaceType(2), TypeLibType(0x1010), DefaultMember("ObjectValue")]
+    [Guid("6b785d83-5b5f-4402-a712-baebd8c5b812"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1010), DefaultMember("ObjectValue")]
     public interface _RawFormatOpenOptions
     {
         /// <summary>
         /// Id 0 is the dispatch id for a default member; the hidden flag 0x40 keeps it out of
         /// type-library listings.
         /// </summary>
-        [DispId(0), TypeLibFunc(0x40), SpecialName, MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] Photoshop.RawFormatOpenOptions p0);
     }
 }

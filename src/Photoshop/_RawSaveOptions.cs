@@ -10,13 +10,13 @@ namespace Photoshop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("d74b820f-aa86-42dd-8d85-f4d67a62f200"), TypeLibType(0x1010), InterfaceType(2), DefaultMember("ObjectValue"), ComImport]
+    [Guid("d74b820f-aa86-42dd-8d85-f4d67a62f200"), TypeLibType(0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("ObjectValue"), ComImport]
     public interface _RawSaveOptions
     {
         /// <summary>
         /// Dispatch id 0 binds this setter to the default member named ObjectValue.
         /// </summary>
-        [TypeLibFunc(0x40), SpecialName, MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] Photoshop.RawSaveOptions p0);
     }
 }

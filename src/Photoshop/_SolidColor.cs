@@ -12,7 +12,7 @@ namespace Photoshop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("d2d1665e-c1b9-4ca0-8ac9-529f6a3d9002"), DefaultMember("ObjectValue"), TypeLibType(0x1010), ComImport, InterfaceType(2)]
+    [Guid("d2d1665e-c1b9-4ca0-8ac9-529f6a3d9002"), DefaultMember("ObjectValue"), TypeLibType(0x1010), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _SolidColor
     {
         /// <summary>
@@ -29,7 +29,7 @@ namespace Photoshop
         void let_Lab([MarshalAs(UnmanagedType.Interface)] Photoshop.LabColor p0);
         [SpecialName, DispId(0x63484276), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void let_HSB([MarshalAs(UnmanagedType.Interface)] Photoshop.HSBColor p0);
-        [SpecialName, TypeLibFunc(0x40), DispId(0), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] Photoshop.SolidColor p0);
         /// <summary>
         /// Returns the editor's answer to whether Color equals this colour; the argument is marked

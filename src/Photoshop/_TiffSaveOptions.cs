@@ -10,13 +10,13 @@ namespace Photoshop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("372b4d75-eb10-4d0a-8203-5778d521253d"), InterfaceType(2), DefaultMember("ObjectValue"), ComImport, TypeLibType(0x1010)]
+    [Guid("372b4d75-eb10-4d0a-8203-5778d521253d"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("ObjectValue"), ComImport, TypeLibType(0x1010)]
     public interface _TiffSaveOptions
     {
         /// <summary>
         /// Id 0 marks the default member; flag 0x40 hides it from type-library listings.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0), SpecialName]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0), SpecialName]
         void let_ObjectValue([MarshalAs(UnmanagedType.Interface)] Photoshop.TiffSaveOptions p0);
     }
 }
